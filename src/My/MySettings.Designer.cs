@@ -1,0 +1,88 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using System.Configuration;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.ApplicationServices;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace 水体达标判断与水质标准查询一体化软件.My
+{
+	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
+	[EditorBrowsable(EditorBrowsableState.Advanced)]
+	internal sealed class MySettings : ApplicationSettingsBase
+	{
+		[DebuggerNonUserCode]
+		public MySettings()
+		{
+		}
+
+		[DebuggerNonUserCode]
+		[EditorBrowsable(EditorBrowsableState.Advanced)]
+		private static void AutoSaveSettings(object sender, EventArgs e)
+		{
+			if (MyProject.Application.SaveMySettingsOnExit)
+			{
+				MySettingsProperty.Settings.Save();
+			}
+		}
+
+		public static MySettings Default
+		{
+			get
+			{
+				bool flag = !MySettings.addedHandler;
+				if (flag)
+				{
+					object obj = MySettings.addedHandlerLockObject;
+					ObjectFlowControl.CheckForSyncLockOnValueType(obj);
+					bool flag2 = false;
+					try
+					{
+						Monitor.Enter(obj, ref flag2);
+						flag = !MySettings.addedHandler;
+						if (flag)
+						{
+							MyProject.Application.Shutdown += MySettings.AutoSaveSettings;
+							MySettings.addedHandler = true;
+						}
+					}
+					finally
+					{
+						flag = flag2;
+						if (flag)
+						{
+							Monitor.Exit(obj);
+						}
+					}
+				}
+				return MySettings.defaultInstance;
+			}
+		}
+
+		private static MySettings defaultInstance = (MySettings)SettingsBase.Synchronized(new MySettings());
+
+		private static bool addedHandler;
+
+		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+	}
+
+	[DebuggerNonUserCode]
+	[StandardModule]
+	[HideModuleName]
+	internal sealed class MySettingsProperty
+	{
+		[HelpKeyword("My.Settings")]
+		internal static MySettings Settings
+		{
+			get
+			{
+				return MySettings.Default;
+			}
+		}
+	}
+}
