@@ -7,7 +7,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace 水体达标判断与水质标准查询一体化软件
 {
-	[DesignerGenerated()]
 	public partial class Form1 : Form
 	{
         internal virtual Label Label66 { get; set; }
