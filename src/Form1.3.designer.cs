@@ -171,7 +171,7 @@ namespace 水体达标判断与水质标准查询一体化软件
 
 		private void 水质判断ToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
-			this.Button1_Click(RuntimeHelpers.GetObjectValue(sender), e);
+			this.Button1_Click_1(RuntimeHelpers.GetObjectValue(sender), e);
 		}
 
 		private void 水质查询ToolStripMenuItem1_Click(object sender, EventArgs e)
