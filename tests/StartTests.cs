@@ -3,8 +3,6 @@ using Xunit;
 using 水体达标判断与水质标准查询一体化软件;
 using 水体达标判断与水质标准查询一体化软件.My;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 public class StartTests
 {
     private class Start : MyApplication
