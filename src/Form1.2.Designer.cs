@@ -421,7 +421,7 @@ namespace 水体达标判断与水质标准查询一体化软件
             }
             if (RadioButton2.Checked == true) TextBox35.Text = "≤0.7";
             if (RadioButton3.Checked == true) TextBox35.Text = "≤0.7";
-            TextBox37.Text = "≤1";
+            TextBox37.Text = "≤15";
             TextBox38.Text = "≤1";
             TextBox39.Text = "6.5-8.5";
             TextBox40.Text = "≤0.2";

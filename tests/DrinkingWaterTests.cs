@@ -80,6 +80,7 @@ public class DrinkingWaterTests
             Assert.Equal("≤0.01", form.TextBox24.Text);
             Assert.Equal("≤0.01", form.TextBox35.Text);
             Assert.Equal("≤0.9", form.TextBox36.Text);
+            Assert.Equal("≤15", form.TextBox37.Text);
             Assert.Equal("6.5-8.5", form.TextBox39.Text);
             Assert.Equal("≤0.3", form.TextBox51.Text);
 
