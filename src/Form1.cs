@@ -239,9 +239,9 @@ namespace 水体达标判断与水质标准查询一体化软件
 
             m汞 = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(this.TextBox16.Text);
 
-            if (m汞 > 0.01d)
+            if (m汞 > 0.001d)
                 this.Label40.Text = "劣于Ⅴ类水";
-            else if ((m汞 <= 0.01d) & (m汞 > 0.0001d))
+            else if ((m汞 <= 0.001d) & (m汞 > 0.0001d))
                 this.Label40.Text = "Ⅳ类水";
             else if ((m汞 <= 0.0001d) & (m汞 > 0.00005d))
                 this.Label40.Text = "Ⅲ类水";

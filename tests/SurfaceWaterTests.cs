@@ -33,6 +33,10 @@ public class SurfaceWaterTests
             Assert.Equal("Ⅱ类水", form.Label41.Text);
             Assert.Equal("Ⅰ类水", form.Label42.Text);
             Assert.Equal("Ⅴ类水", form.Label49.Text);
+
+            form.TextBox16.Text = "0.005";
+            form.Button1.PerformClick();
+            Assert.Equal("劣于Ⅴ类水", form.Label40.Text);
         }
     }
 
