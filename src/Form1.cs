@@ -15,7 +15,7 @@ namespace 水体达标判断与水质标准查询一体化软件
 
             pH = global::Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(this.TextBox1.Text);
 
-            if ((pH > 6d) & (pH < 9.0d))
+            if ((pH >= 6d) & (pH <= 9.0d))
                 this.Label27.Text = "水质达标";
             else if ((pH < 12.0d) & (pH >= 9.0d))
                 this.Label27.Text = "水质不达标";
