@@ -102,6 +102,9 @@ namespace 水体达标判断与水质标准查询一体化软件
             double p石油类, p硒, p硼, p粪大肠菌群, p溴酸盐, p氟化物, p氯化物, p铝, p铁, p铅;
             double p静置锑, p氰, p亚氯酸盐, p氯酸盐, p静置pH, m溶解性总固体, m总硬度, p锰, m阴离子硒酸盐, m苯胺;
 
+            if (输入有误(TextBox24, TextBox25, TextBox26, TextBox27, TextBox28, TextBox29, TextBox30, TextBox31, TextBox32, TextBox33, TextBox34, TextBox35, TextBox36, TextBox37,
+                TextBox38, TextBox39, TextBox40, TextBox41, TextBox42, TextBox43, TextBox44, TextBox45, TextBox46, TextBox47, TextBox48, TextBox49, TextBox50, TextBox51)) return;
+
             //第5个参数（36个参数）
             if (TextBox24.Text.Length == 0) TextBox24.Text = "0";
             p石油类 = Conversions.ToDouble(TextBox24.Text);

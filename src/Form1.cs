@@ -10,6 +10,10 @@ namespace 水体达标判断与水质标准查询一体化软件
         {
             double pH, 溶解氧, m高锰酸钾指数, m化学需氧量, m五日生化需氧量, m氨氮, m总磷, m总氮, m铜, m锌, m氟化物, m硒, m砷, m汞, m镉, m铬, m铅, m氰化物, m挥发酚, m石油类, m阴离子表面活性剂, m硫化物, m粪大肠菌群;
 
+            if (this.输入有误(this.TextBox1, this.TextBox2, this.TextBox3, this.TextBox4, this.TextBox5, this.TextBox6, this.TextBox7, this.TextBox8, this.TextBox9, this.TextBox10, this.TextBox11, this.TextBox12,
+                this.TextBox13, this.TextBox14, this.TextBox15, this.TextBox16, this.TextBox17, this.TextBox18, this.TextBox19, this.TextBox20, this.TextBox21, this.TextBox22, this.TextBox23))
+                return;
+
             if (this.TextBox1.Text.Length == 0)
                 this.TextBox1.Text = "0";
 
@@ -401,6 +405,20 @@ namespace 水体达标判断与水质标准查询一体化软件
                 this.Label49.Text = "Ⅰ类水";
             else if (m粪大肠菌群 == 0d)
                 this.Label49.Text = "";
+        }
+
+        // 有一项输入不是数字（如查询填入的标准“6-9”“≥7.5”）时提示，不作判断
+        private bool 输入有误(params global::System.Windows.Forms.TextBox[] 输入框)
+        {
+            foreach (global::System.Windows.Forms.TextBox 框 in 输入框)
+            {
+                if ((框.Text.Length > 0) & !Information.IsNumeric(框.Text))
+                {
+                    Interaction.MsgBox("输入有误，请重新输入！", MsgBoxStyle.Critical, "错误提示");
+                    return true;
+                }
+            }
+            return false;
         }
 
         private void btn_inq_dibiao_Click(object sender, global::System.EventArgs e)

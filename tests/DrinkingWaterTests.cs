@@ -30,6 +30,14 @@ public class DrinkingWaterTests
             form.TextBox39.Text = "6";
             form.Button6.PerformClick();
             Assert.Equal("水质不合格", form.Label95.Text);
+
+            string title = null;
+            form.TextBox37.Text = "≤15";
+            form.TextBox39.Text = "7";
+            Ui.OnDialogs(dialog => { title = dialog.Text; dialog.Close(); });
+            form.Button6.PerformClick();
+            Assert.Equal("错误提示", title);
+            Assert.Equal("水质不合格", form.Label95.Text);
         }
     }
 

@@ -51,6 +51,14 @@ public class SurfaceWaterTests
             Assert.Equal("数据输入有误", form.Label27.Text);
             Assert.Equal("0", form.TextBox3.Text);
             Assert.Equal("", form.Label29.Text);
+
+            string title = null;
+            form.TextBox1.Text = "7";
+            form.TextBox2.Text = "≥7.5";
+            Ui.OnDialogs(dialog => { title = dialog.Text; dialog.Close(); });
+            form.Button1.PerformClick();
+            Assert.Equal("错误提示", title);
+            Assert.Equal("数据输入有误", form.Label27.Text);
         }
     }
 
