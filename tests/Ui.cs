@@ -10,8 +10,12 @@ using 水体达标判断与水质标准查询一体化软件;
 // Drives Form1 as a user does: one window, shown, and the modal InputBox and MsgBox answered from a timer.
 internal static class Ui
 {
+    // The steps of a test that failed before its dialogs opened: stopped, so they answer no later test's dialog.
+    private static Timer pending;
+
     internal static Form1 Show()
     {
+        pending?.Stop();
         var form = new Form1();
         form.Show();
         Application.DoEvents();
@@ -36,6 +40,7 @@ internal static class Ui
                 timer.Stop();
         };
         timer.Start();
+        pending = timer;
     }
 
     // Types the answer into the InputBox and presses OK.
