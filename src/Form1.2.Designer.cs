@@ -7,7 +7,8 @@ namespace 水体达标判断与水质标准查询一体化软件
     {
         private void btn_save_dibiao_Click(object sender, EventArgs e)
         {
-            System.IO.StreamWriter S = new System.IO.StreamWriter("D:\\地表水水质报告.txt");
+            System.IO.StreamWriter S = 打开报告("D:\\地表水水质报告.txt");
+            if (S == null) return;
             S.WriteLine(Label1.Text + "          " + TextBox1.Text + "          " + Label27.Text);
             S.WriteLine("          ");
             S.WriteLine(Label2.Text + "          " + TextBox2.Text + "          " + Label28.Text);

@@ -99,7 +99,8 @@ namespace 水体达标判断与水质标准查询一体化软件
 		{
 			// Define the object variable
 
-            StreamWriter outputfile = new StreamWriter(@"D:\生活饮用水水质报告.txt");
+            StreamWriter outputfile = 打开报告(@"D:\生活饮用水水质报告.txt");
+            if (outputfile == null) return;
 
 			// Write some lines of text to the file
 
@@ -171,6 +172,20 @@ namespace 水体达标判断与水质标准查询一体化软件
 
 			outputfile.Close();
 		}
+
+        // 打开报告文件；打不开（如没有可写的 D 盘）时提示并返回 null
+        private StreamWriter 打开报告(string path)
+        {
+            try
+            {
+                return new StreamWriter(path);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                Interaction.MsgBox("报告无法保存：" + ex.Message, MsgBoxStyle.Critical, "错误提示");
+                return null;
+            }
+        }
 	}
  
 }

@@ -119,6 +119,22 @@ public class DrinkingWaterTests
         Assert.Equal("感官性状和一般化学指标", lines[31]);
         Assert.Equal("色度          0          ", lines[34]);
         Assert.Equal("阴离子合成洗涤剂          0.1          水质合格", lines[62]);
+
+        string title = null;
+        Directory.CreateDirectory(Report);
+        try
+        {
+            using (var form = Ui.Show())
+            {
+                Ui.OnDialogs(dialog => { title = dialog.Text; dialog.Close(); });
+                form.Button3.PerformClick();
+            }
+        }
+        finally
+        {
+            Directory.Delete(Report);
+        }
+        Assert.Equal("错误提示", title);
     }
 
     [Fact]
