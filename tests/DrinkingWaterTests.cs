@@ -120,21 +120,7 @@ public class DrinkingWaterTests
         Assert.Equal("色度          0          ", lines[34]);
         Assert.Equal("阴离子合成洗涤剂          0.1          水质合格", lines[62]);
 
-        string title = null;
-        Directory.CreateDirectory(Report);
-        try
-        {
-            using (var form = Ui.Show())
-            {
-                Ui.OnDialogs(dialog => { title = dialog.Text; dialog.Close(); });
-                form.Button3.PerformClick();
-            }
-        }
-        finally
-        {
-            Directory.Delete(Report);
-        }
-        Assert.Equal("错误提示", title);
+        Assert.Equal("错误提示", Ui.SaveBlocked(Report, form => form.Button3));
     }
 
     [Fact]

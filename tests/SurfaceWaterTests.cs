@@ -115,21 +115,7 @@ public class SurfaceWaterTests
         Assert.Equal("汞          0.00008          Ⅲ类水", lines[26]);
         Assert.Equal("粪大肠菌群          30000          Ⅴ类水", lines[44]);
 
-        string title = null;
-        Directory.CreateDirectory(Report);
-        try
-        {
-            using (var form = Ui.Show())
-            {
-                Ui.OnDialogs(dialog => { title = dialog.Text; dialog.Close(); });
-                form.btn_save_dibiao.PerformClick();
-            }
-        }
-        finally
-        {
-            Directory.Delete(Report);
-        }
-        Assert.Equal("错误提示", title);
+        Assert.Equal("错误提示", Ui.SaveBlocked(Report, form => form.btn_save_dibiao));
     }
 
     [Fact]

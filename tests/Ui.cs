@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -41,6 +42,26 @@ internal static class Ui
         };
         timer.Start();
         pending = timer;
+    }
+
+    // Presses save on a new form while a folder stands where the report goes, so it can't be opened; returns the title of the dialog shown.
+    internal static string SaveBlocked(string report, Func<Form1, Button> save)
+    {
+        string title = null;
+        Directory.CreateDirectory(report);
+        try
+        {
+            using (var form = Show())
+            {
+                OnDialogs(dialog => { title = dialog.Text; dialog.Close(); });
+                save(form).PerformClick();
+            }
+        }
+        finally
+        {
+            Directory.Delete(report);
+        }
+        return title;
     }
 
     // Types the answer into the InputBox and presses OK.
