@@ -99,121 +99,121 @@ namespace 水体达标判断与水质标准查询一体化软件
 
         private void Button1_Click_1(object sender, EventArgs e)
         {
-            double m六氨氯苯, m草酸, m丙烯酰胺, m苯, m苯乙烯, m硝酸盐, m硫化物, m硫酸盐, m阴离子表面活性剂;
-            double p石油类, p硒, p硼, p粪大肠菌群, p溴酸盐, p氟化物, p氯化物, p铝, p铁, p铅;
-            double p静置锑, p氰, p亚氯酸盐, p氯酸盐, p静置pH, m溶解性总固体, m总硬度, p锰, m阴离子硒酸盐, m苯胺;
+            double m色度, m浑浊度, m铁, m锰, m铜, m锌, m氯化物, m铝;
+            double m砷, m镉, m铬, m铅, m汞, m甲醛, m硒, m氰化物, m硫酸盐, m氟化物, m硝酸盐, m三氯甲烷;
+            double m四氯化碳, m溴酸盐, p亚氯酸盐, p氯酸盐, pH, m溶解性总固体, m总硬度, m耗氧量, m挥发酚类, m阴离子合成洗涤剂;
 
             if (输入有误(TextBox24, TextBox25, TextBox26, TextBox27, TextBox28, TextBox29, TextBox30, TextBox31, TextBox32, TextBox33, TextBox34, TextBox35, TextBox36, TextBox37,
                 TextBox38, TextBox39, TextBox40, TextBox41, TextBox42, TextBox43, TextBox44, TextBox45, TextBox46, TextBox47, TextBox48, TextBox49, TextBox50, TextBox51)) return;
 
             //第5个参数（36个参数）
             if (TextBox24.Text.Length == 0) TextBox24.Text = "0";
-            p石油类 = Conversions.ToDouble(TextBox24.Text);
-            if (p石油类 <= 0.01 & p石油类 > 0)
+            m砷 = Conversions.ToDouble(TextBox24.Text);
+            if (m砷 <= 0.01 & m砷 > 0)
                 Label67.Text = "水质合格";
-            else if (p石油类 > 0.01)
+            else if (m砷 > 0.01)
                 Label67.Text = "水质不合格";
-            else if (p石油类 == 0)
+            else if (m砷 == 0)
                 Label67.Text = "";
 
             //第6个参数
             if (TextBox25.Text.Length == 0) TextBox25.Text = "0";
-            p硒 = Conversions.ToDouble(TextBox25.Text);
-            if (p硒 <= 0.005 & p硒 > 0)
+            m镉 = Conversions.ToDouble(TextBox25.Text);
+            if (m镉 <= 0.005 & m镉 > 0)
                 Label68.Text = "水质合格";
-            else if (p硒 > 0.005)
+            else if (m镉 > 0.005)
                 Label68.Text = "水质不合格";
-            else if (p硒 == 0)
+            else if (m镉 == 0)
                 Label68.Text = "";
 
             //第7个参数
             if (TextBox26.Text.Length == 0) TextBox26.Text = "0";
-            p硼 = Conversions.ToDouble(TextBox26.Text);
-            if (p硼 > 0.05)
+            m铬 = Conversions.ToDouble(TextBox26.Text);
+            if (m铬 > 0.05)
                 Label69.Text = "水质不合格";
-            else if (p硼 <= 0.05 & p硼 > 0)
+            else if (m铬 <= 0.05 & m铬 > 0)
                 Label69.Text = "水质合格";
-            else if (p硼 == 0)
+            else if (m铬 == 0)
                 Label69.Text = "";
 
             //第8个参数
             if (TextBox27.Text.Length == 0) TextBox27.Text = "0";
-            p粪大肠菌群 = Conversions.ToDouble(TextBox27.Text);
-            if (p粪大肠菌群 > 0.01)
+            m铅 = Conversions.ToDouble(TextBox27.Text);
+            if (m铅 > 0.01)
                 Label70.Text = "水质不合格";
-            else if (p粪大肠菌群 <= 0.01 & p粪大肠菌群 > 0)
+            else if (m铅 <= 0.01 & m铅 > 0)
                 Label70.Text = "水质合格";
-            else if (p粪大肠菌群 == 0)
+            else if (m铅 == 0)
                 Label70.Text = "";
 
             //第9个参数
             if (TextBox28.Text.Length == 0) TextBox28.Text = "0";
-            p溴酸盐 = Conversions.ToDouble(TextBox28.Text);
-            if (p溴酸盐 > 0.001)
+            m汞 = Conversions.ToDouble(TextBox28.Text);
+            if (m汞 > 0.001)
                 Label71.Text = "水质不合格";
-            else if (p溴酸盐 <= 0.01 & p溴酸盐 > 0)
+            else if (m汞 <= 0.01 & m汞 > 0)
                 Label71.Text = "水质合格";
-            else if (p溴酸盐 == 0)
+            else if (m汞 == 0)
                 Label71.Text = "";
 
             //第10个参数
             if (TextBox29.Text.Length == 0) TextBox29.Text = "0";
-            p氟化物 = Conversions.ToDouble(TextBox29.Text);
-            if (p氟化物 > 0.01)
+            m硒 = Conversions.ToDouble(TextBox29.Text);
+            if (m硒 > 0.01)
                 Label72.Text = "水质不合格";
-            else if (p氟化物 > 0 & p氟化物 <= 0.01)
+            else if (m硒 > 0 & m硒 <= 0.01)
                 Label72.Text = "水质合格";
-            else if (p氟化物 == 0)
+            else if (m硒 == 0)
                 Label72.Text = "";
 
             //第11个参数
             if (TextBox30.Text.Length == 0) TextBox30.Text = "0";
-            p氯化物 = Conversions.ToDouble(TextBox30.Text);
-            if (p氯化物 > 0.05)
+            m氰化物 = Conversions.ToDouble(TextBox30.Text);
+            if (m氰化物 > 0.05)
                 Label73.Text = "水质不合格";
-            else if (p氯化物 <= 0.05 & p氯化物 > 0)
+            else if (m氰化物 <= 0.05 & m氰化物 > 0)
                 Label73.Text = "水质合格";
-            else if (p氯化物 == 0)
+            else if (m氰化物 == 0)
                 Label73.Text = "";
 
             //第12个参数
             if (TextBox31.Text.Length == 0) TextBox31.Text = "0";
-            p铝 = Conversions.ToDouble(TextBox31.Text);
-            if (p铝 > 1)
+            m氟化物 = Conversions.ToDouble(TextBox31.Text);
+            if (m氟化物 > 1)
                 Label74.Text = "水质不合格";
-            else if (p铝 <= 1 & p铝 > 0)
+            else if (m氟化物 <= 1 & m氟化物 > 0)
                 Label74.Text = "水质合格";
-            else if (p铝 == 0)
+            else if (m氟化物 == 0)
                 Label74.Text = "";
 
             //第13个参数
             if (TextBox32.Text.Length == 0) TextBox32.Text = "0";
-            p铁 = Conversions.ToDouble(TextBox32.Text);
-            if (p铁 > 10)
+            m硝酸盐 = Conversions.ToDouble(TextBox32.Text);
+            if (m硝酸盐 > 10)
                 Label75.Text = "水质不合格";
-            else if (p铁 <= 10 & p铁 > 0)
+            else if (m硝酸盐 <= 10 & m硝酸盐 > 0)
                 Label75.Text = "水质合格";
-            else if (p铁 == 0)
+            else if (m硝酸盐 == 0)
                 Label75.Text = "";
 
             //第14个参数
             if (TextBox33.Text.Length == 0) TextBox33.Text = "0";
-            p铅 = Conversions.ToDouble(TextBox33.Text);
-            if (p铅 > 0.06)
+            m三氯甲烷 = Conversions.ToDouble(TextBox33.Text);
+            if (m三氯甲烷 > 0.06)
                 Label76.Text = "水质不合格";
-            else if (p铅 <= 0.06 & p铅 > 0)
+            else if (m三氯甲烷 <= 0.06 & m三氯甲烷 > 0)
                 Label76.Text = "水质合格";
-            else if (p铅 == 0)
+            else if (m三氯甲烷 == 0)
                 Label76.Text = "";
 
             //第15个参数
             if (TextBox34.Text.Length == 0) TextBox34.Text = "0";
-            p静置锑 = Conversions.ToDouble(TextBox34.Text);
-            if (p静置锑 > 0.002)
+            m四氯化碳 = Conversions.ToDouble(TextBox34.Text);
+            if (m四氯化碳 > 0.002)
                 Label77.Text = "水质不合格";
-            else if (p静置锑 <= 0.002 & p静置锑 > 0)
+            else if (m四氯化碳 <= 0.002 & m四氯化碳 > 0)
                 Label77.Text = "水质合格";
-            else if (p静置锑 == 0)
+            else if (m四氯化碳 == 0)
                 Label77.Text = "";
 
 
@@ -221,22 +221,22 @@ namespace 水体达标判断与水质标准查询一体化软件
             {
                 //第16个参数
                 if (TextBox35.Text.Length == 0) TextBox35.Text = "0";
-                p氰 = Conversions.ToDouble(TextBox35.Text);
-                if (p氰 > 0.01)
+                m溴酸盐 = Conversions.ToDouble(TextBox35.Text);
+                if (m溴酸盐 > 0.01)
                     Label78.Text = "水质不合格";
-                else if (p氰 <= 0.01 & p氰 > 0)
+                else if (m溴酸盐 <= 0.01 & m溴酸盐 > 0)
                     Label78.Text = "水质合格";
-                else if (p氰 == 0)
+                else if (m溴酸盐 == 0)
                     Label78.Text = "";
 
                 //第17个参数
                 if (TextBox36.Text.Length == 0) TextBox36.Text = "0";
-                p溴酸盐 = Conversions.ToDouble(TextBox36.Text);
-                if (p溴酸盐 > 0.9)
+                m甲醛 = Conversions.ToDouble(TextBox36.Text);
+                if (m甲醛 > 0.9)
                     Label79.Text = "水质不合格";
-                else if (p溴酸盐 <= 0.9 & p溴酸盐 > 0)
+                else if (m甲醛 <= 0.9 & m甲醛 > 0)
                     Label79.Text = "水质合格";
-                else if (p溴酸盐 == 0)
+                else if (m甲醛 == 0)
                     Label79.Text = "";
             }
 
@@ -266,95 +266,95 @@ namespace 水体达标判断与水质标准查询一体化软件
 
             //第18个参数-23个参数
             if (TextBox37.Text.Length == 0) TextBox37.Text = "0";
-            m六氨氯苯 = Conversions.ToDouble(TextBox37.Text);
-            if (m六氨氯苯 > 15)
+            m色度 = Conversions.ToDouble(TextBox37.Text);
+            if (m色度 > 15)
                 Label93.Text = "水质不合格";
-            else if (m六氨氯苯 <= 15 & m六氨氯苯 > 0)
+            else if (m色度 <= 15 & m色度 > 0)
                 Label93.Text = "水质合格";
-            else if (m六氨氯苯 == 0)
+            else if (m色度 == 0)
                 Label93.Text = "";
 
             if (TextBox38.Text.Length == 0) TextBox38.Text = "0";
-            m草酸 = Conversions.ToDouble(TextBox38.Text);
-            if (m草酸 > 1)
+            m浑浊度 = Conversions.ToDouble(TextBox38.Text);
+            if (m浑浊度 > 1)
                 Label94.Text = "水质不合格";
-            else if (m草酸 <= 1 & m草酸 > 0)
+            else if (m浑浊度 <= 1 & m浑浊度 > 0)
                 Label94.Text = "水质合格";
-            else if (m草酸 == 0)
+            else if (m浑浊度 == 0)
                 Label94.Text = "";
 
             if (TextBox39.Text.Length == 0) TextBox39.Text = "0";
-            p静置pH = Conversions.ToDouble(TextBox39.Text);
-            if (p静置pH < 6.5 & p静置pH > 0)
+            pH = Conversions.ToDouble(TextBox39.Text);
+            if (pH < 6.5 & pH > 0)
                 Label95.Text = "水质不合格";
-            else if (p静置pH > 8.5)
+            else if (pH > 8.5)
                 Label95.Text = "水质不合格";
-            else if (p静置pH == 0)
+            else if (pH == 0)
                 Label95.Text = "";
-            else if (p静置pH >= 6.5 & p静置pH <= 8.5)
+            else if (pH >= 6.5 & pH <= 8.5)
                 Label95.Text = "水质合格";
 
             if (TextBox40.Text.Length == 0) TextBox40.Text = "0";
-            m阴离子表面活性剂 = Conversions.ToDouble(TextBox40.Text);
-            if (m阴离子表面活性剂 > 0.2)
+            m铝 = Conversions.ToDouble(TextBox40.Text);
+            if (m铝 > 0.2)
                 Label96.Text = "水质不合格";
-            else if (m阴离子表面活性剂 <= 0.2 & m阴离子表面活性剂 > 0)
+            else if (m铝 <= 0.2 & m铝 > 0)
                 Label96.Text = "水质合格";
-            else if (m阴离子表面活性剂 == 0)
+            else if (m铝 == 0)
                 Label96.Text = "";
 
             if (TextBox41.Text.Length == 0) TextBox41.Text = "0";
-            m苯 = Conversions.ToDouble(TextBox41.Text);
-            if (m苯 > 0.3)
+            m铁 = Conversions.ToDouble(TextBox41.Text);
+            if (m铁 > 0.3)
                 Label97.Text = "水质不合格";
-            else if (m苯 <= 0.3 & m苯 > 0)
+            else if (m铁 <= 0.3 & m铁 > 0)
                 Label97.Text = "水质合格";
-            else if (m苯 == 0)
+            else if (m铁 == 0)
                 Label97.Text = "";
 
             if (TextBox42.Text.Length == 0) TextBox42.Text = "0";
-            m苯乙烯 = Conversions.ToDouble(TextBox42.Text);
-            if (m苯乙烯 > 0.1)
+            m锰 = Conversions.ToDouble(TextBox42.Text);
+            if (m锰 > 0.1)
                 Label98.Text = "水质不合格";
-            else if (m苯乙烯 <= 0.1 & m苯乙烯 > 0)
+            else if (m锰 <= 0.1 & m锰 > 0)
                 Label98.Text = "水质合格";
-            else if (m苯乙烯 == 0)
+            else if (m锰 == 0)
                 Label98.Text = "";
 
             if (TextBox43.Text.Length == 0) TextBox43.Text = "0";
-            m硝酸盐 = Conversions.ToDouble(TextBox43.Text);
-            if (m硝酸盐 > 1)
+            m铜 = Conversions.ToDouble(TextBox43.Text);
+            if (m铜 > 1)
                 Label99.Text = "水质不合格";
-            else if (m硝酸盐 <= 1 & m硝酸盐 > 0)
+            else if (m铜 <= 1 & m铜 > 0)
                 Label99.Text = "水质合格";
-            else if (m硝酸盐 == 0)
+            else if (m铜 == 0)
                 Label99.Text = "";
 
             if (TextBox44.Text.Length == 0) TextBox44.Text = "0";
-            m硫化物 = Conversions.ToDouble(TextBox44.Text);
-            if (m硫化物 > 1)
+            m锌 = Conversions.ToDouble(TextBox44.Text);
+            if (m锌 > 1)
                 Label100.Text = "水质不合格";
-            else if (m硫化物 <= 1 & m硫化物 > 0)
+            else if (m锌 <= 1 & m锌 > 0)
                 Label100.Text = "水质合格";
-            else if (m硫化物 == 0)
+            else if (m锌 == 0)
                 Label100.Text = "";
 
             if (TextBox45.Text.Length == 0) TextBox45.Text = "0";
-            m硫酸盐 = Conversions.ToDouble(TextBox45.Text);
-            if (m硫酸盐 > 250)
+            m氯化物 = Conversions.ToDouble(TextBox45.Text);
+            if (m氯化物 > 250)
                 Label101.Text = "水质不合格";
-            else if (m硫酸盐 <= 250 & m硫酸盐 > 0)
+            else if (m氯化物 <= 250 & m氯化物 > 0)
                 Label101.Text = "水质合格";
-            else if (m硫酸盐 == 0)
+            else if (m氯化物 == 0)
                 Label101.Text = "";
 
             if (TextBox46.Text.Length == 0) TextBox46.Text = "0";
-            p氯化物 = Conversions.ToDouble(TextBox46.Text);
-            if (p氯化物 > 250)
+            m硫酸盐 = Conversions.ToDouble(TextBox46.Text);
+            if (m硫酸盐 > 250)
                 Label102.Text = "水质不合格";
-            else if (p氯化物 <= 250 & p氯化物 > 0)
+            else if (m硫酸盐 <= 250 & m硫酸盐 > 0)
                 Label102.Text = "水质合格";
-            else if (p氯化物 == 0)
+            else if (m硫酸盐 == 0)
                 Label102.Text = "";
 
             if (TextBox47.Text.Length == 0) TextBox47.Text = "0";
@@ -376,30 +376,30 @@ namespace 水体达标判断与水质标准查询一体化软件
                 Label104.Text = "";
 
             if (TextBox49.Text.Length == 0) TextBox49.Text = "0";
-            p锰 = Conversions.ToDouble(TextBox49.Text);
-            if (p锰 > 3)
+            m耗氧量 = Conversions.ToDouble(TextBox49.Text);
+            if (m耗氧量 > 3)
                 Label105.Text = "水质不合格";
-            else if (p锰 <= 3 & p锰 > 0)
+            else if (m耗氧量 <= 3 & m耗氧量 > 0)
                 Label105.Text = "水质合格";
-            else if (p锰 == 0)
+            else if (m耗氧量 == 0)
                 Label105.Text = "";
 
             if (TextBox50.Text.Length == 0) TextBox50.Text = "0";
-            m阴离子硒酸盐 = Conversions.ToDouble(TextBox50.Text);
-            if (m阴离子硒酸盐 > 0.002)
+            m挥发酚类 = Conversions.ToDouble(TextBox50.Text);
+            if (m挥发酚类 > 0.002)
                 Label106.Text = "水质不合格";
-            else if (m阴离子硒酸盐 <= 0.002 & m阴离子硒酸盐 > 0)
+            else if (m挥发酚类 <= 0.002 & m挥发酚类 > 0)
                 Label106.Text = "水质合格";
-            else if (m阴离子硒酸盐 == 0)
+            else if (m挥发酚类 == 0)
                 Label106.Text = "";
 
             if (TextBox51.Text.Length == 0) TextBox51.Text = "0";
-            m苯胺 = Conversions.ToDouble(TextBox51.Text);
-            if (m苯胺 > 0.3)
+            m阴离子合成洗涤剂 = Conversions.ToDouble(TextBox51.Text);
+            if (m阴离子合成洗涤剂 > 0.3)
                 Label107.Text = "水质不合格";
-            else if (m苯胺 <= 0.3 & m苯胺 > 0)
+            else if (m阴离子合成洗涤剂 <= 0.3 & m阴离子合成洗涤剂 > 0)
                 Label107.Text = "水质合格";
-            else if (m苯胺 == 0)
+            else if (m阴离子合成洗涤剂 == 0)
                 Label107.Text = "";
         }
 
