@@ -12,143 +12,115 @@ namespace 水体达标判断与水质标准查询一体化软件
 		private void Button5_Click(object sender, EventArgs e)
 		{
 			string text = "不";
-			bool flag = Strings.InStr(Label67.Text, text, CompareMethod.Binary) > 0;
-			if (flag)
+			if (Strings.InStr(Label67.Text, text, CompareMethod.Binary) > 0)
 			{
 				Label67.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label68.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label68.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label68.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label69.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label69.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label69.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label70.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label70.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label70.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label71.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label71.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label71.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label72.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label72.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label72.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label73.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label73.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label73.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label74.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label74.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label74.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label75.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label75.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label75.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label76.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label76.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label76.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label77.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label77.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label77.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label78.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label78.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label78.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label79.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label79.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label79.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label93.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label93.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label93.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label94.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label94.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label94.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label95.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label95.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label95.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label96.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label96.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label96.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label97.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label97.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label97.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label98.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label98.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label98.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label99.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label99.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label99.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label100.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label100.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label100.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label101.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label101.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label101.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label102.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label102.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label102.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label103.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label103.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label103.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label104.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label104.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label104.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label105.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label105.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label105.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label106.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label106.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label106.BackColor = Color.Red;
 			}
-			flag = (Strings.InStr(Label107.Text, text, CompareMethod.Binary) > 1);
-			if (flag)
+			if (Strings.InStr(Label107.Text, text, CompareMethod.Binary) > 1)
 			{
 				Label107.BackColor = Color.Red;
 			}
