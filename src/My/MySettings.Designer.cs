@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Configuration;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
-using System.Threading;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.ApplicationServices;
 using Microsoft.VisualBasic.CompilerServices;
@@ -35,28 +33,14 @@ namespace 水体达标判断与水质标准查询一体化软件.My
 		{
 			get
 			{
-				bool flag = !MySettings.addedHandler;
-				if (flag)
+				if (!MySettings.addedHandler)
 				{
-					object obj = MySettings.addedHandlerLockObject;
-					ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-					bool flag2 = false;
-					try
+					lock (MySettings.addedHandlerLockObject)
 					{
-						Monitor.Enter(obj, ref flag2);
-						flag = !MySettings.addedHandler;
-						if (flag)
+						if (!MySettings.addedHandler)
 						{
 							MyProject.Application.Shutdown += MySettings.AutoSaveSettings;
 							MySettings.addedHandler = true;
-						}
-					}
-					finally
-					{
-						flag = flag2;
-						if (flag)
-						{
-							Monitor.Exit(obj);
 						}
 					}
 				}
@@ -68,7 +52,7 @@ namespace 水体达标判断与水质标准查询一体化软件.My
 
 		private static bool addedHandler;
 
-		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+		private static object addedHandlerLockObject = new object();
 	}
 
 	[DebuggerNonUserCode]

@@ -20,11 +20,9 @@ namespace 水体达标判断与水质标准查询一体化软件.My.Resources
 		{
 			get
 			{
-				bool flag = object.ReferenceEquals(Resources.resourceMan, null);
-				if (flag)
+				if (object.ReferenceEquals(Resources.resourceMan, null))
 				{
-					ResourceManager resourceManager = new ResourceManager("水体达标判断与水质标准查询一体化软件.Resources", typeof(Resources).Assembly);
-					Resources.resourceMan = resourceManager;
+					Resources.resourceMan = new ResourceManager("水体达标判断与水质标准查询一体化软件.Resources", typeof(Resources).Assembly);
 				}
 				return Resources.resourceMan;
 			}
