@@ -1,5 +1,4 @@
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace 水体达标判断与水质标准查询一体化软件
 {
@@ -427,7 +426,7 @@ namespace 水体达标判断与水质标准查询一体化软件
 
             地表水级别 = Interaction.InputBox("请输入您想要查询的水质级别：");
 
-            if (((Operators.CompareString(地表水级别, "Ⅰ类水", false) == 0) | (Operators.CompareString(地表水级别, "一类水", false) == 0)))
+            if ((地表水级别 == "Ⅰ类水") | (地表水级别 == "一类水"))
             {
                 this.TextBox1.Text = "6-9";
                 this.TextBox2.Text = "≥7.5";
@@ -499,7 +498,7 @@ namespace 水体达标判断与水质标准查询一体化软件
                 this.Label49.Text = "Ⅰ类水";
             }
 
-            else if ((Operators.CompareString(地表水级别, "Ⅱ类水", false) == 0) | (Operators.CompareString(地表水级别, "二类水", false) == 0))
+            else if ((地表水级别 == "Ⅱ类水") | (地表水级别 == "二类水"))
             {
                 this.TextBox1.Text = "6-9";
                 this.TextBox2.Text = "6-7.5";
@@ -573,7 +572,7 @@ namespace 水体达标判断与水质标准查询一体化软件
             }
 
 
-            else if ((Operators.CompareString(地表水级别, "Ⅲ类水", false) == 0) | (Operators.CompareString(地表水级别, "三类水", false) == 0))
+            else if ((地表水级别 == "Ⅲ类水") | (地表水级别 == "三类水"))
             {
                 this.TextBox1.Text = "6-9";
                 this.TextBox2.Text = "5-6";
@@ -646,7 +645,7 @@ namespace 水体达标判断与水质标准查询一体化软件
             }
 
 
-            else if ((Operators.CompareString(地表水级别, "Ⅳ类水", false) == 0) | (Operators.CompareString(地表水级别, "四类水", false) == 0))
+            else if ((地表水级别 == "Ⅳ类水") | (地表水级别 == "四类水"))
             {
                 this.TextBox1.Text = "6-9";
                 this.TextBox2.Text = "3-5";
@@ -719,7 +718,7 @@ namespace 水体达标判断与水质标准查询一体化软件
             }
 
 
-            else if ((Operators.CompareString(地表水级别, "Ⅴ类水", false) == 0) | (Operators.CompareString(地表水级别, "五类水", false) == 0))
+            else if ((地表水级别 == "Ⅴ类水") | (地表水级别 == "五类水"))
             {
                 this.TextBox1.Text = "6-9";
                 this.TextBox2.Text = "2-3";
