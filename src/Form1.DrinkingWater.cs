@@ -101,7 +101,7 @@ namespace 水体达标判断与水质标准查询一体化软件
         {
             double m色度, m浑浊度, m铁, m锰, m铜, m锌, m氯化物, m铝;
             double m砷, m镉, m铬, m铅, m汞, m甲醛, m硒, m氰化物, m硫酸盐, m氟化物, m硝酸盐, m三氯甲烷;
-            double m四氯化碳, m溴酸盐, p亚氯酸盐, p氯酸盐, pH, m溶解性总固体, m总硬度, m耗氧量, m挥发酚类, m阴离子合成洗涤剂;
+            double m四氯化碳, m溴酸盐, m亚氯酸盐, m氯酸盐, pH, m溶解性总固体, m总硬度, m耗氧量, m挥发酚类, m阴离子合成洗涤剂;
 
             if (输入有误(TextBox24, TextBox25, TextBox26, TextBox27, TextBox28, TextBox29, TextBox30, TextBox31, TextBox32, TextBox33, TextBox34, TextBox35, TextBox36, TextBox37,
                 TextBox38, TextBox39, TextBox40, TextBox41, TextBox42, TextBox43, TextBox44, TextBox45, TextBox46, TextBox47, TextBox48, TextBox49, TextBox50, TextBox51)) return;
@@ -243,24 +243,24 @@ namespace 水体达标判断与水质标准查询一体化软件
             if (RadioButton2.Checked == true)
             {
                 if (TextBox35.Text.Length == 0) TextBox35.Text = "0";
-                p亚氯酸盐 = Conversions.ToDouble(TextBox35.Text);
-                if (p亚氯酸盐 > 0.7)
+                m亚氯酸盐 = Conversions.ToDouble(TextBox35.Text);
+                if (m亚氯酸盐 > 0.7)
                     Label78.Text = "水质不合格";
-                else if (p亚氯酸盐 <= 0.7 & p亚氯酸盐 > 0)
+                else if (m亚氯酸盐 <= 0.7 & m亚氯酸盐 > 0)
                     Label78.Text = "水质合格";
-                else if (p亚氯酸盐 == 0)
+                else if (m亚氯酸盐 == 0)
                     Label78.Text = "";
             }
 
             if (RadioButton3.Checked == true)
             {
                 if (TextBox35.Text.Length == 0) TextBox35.Text = "0";
-                p氯酸盐 = Conversions.ToDouble(TextBox35.Text);
-                if (p氯酸盐 > 0.7)
+                m氯酸盐 = Conversions.ToDouble(TextBox35.Text);
+                if (m氯酸盐 > 0.7)
                     Label78.Text = "水质不合格";
-                else if (p氯酸盐 <= 0.7 & p氯酸盐 > 0)
+                else if (m氯酸盐 <= 0.7 & m氯酸盐 > 0)
                     Label78.Text = "水质合格";
-                else if (p氯酸盐 == 0)
+                else if (m氯酸盐 == 0)
                     Label78.Text = "";
             }
 
